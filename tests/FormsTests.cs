@@ -1,0 +1,18 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace Tests
+{
+	[TestFixture]
+	public class FormsTests
+	{
+		// The forms keep their controls in private fields, as the designer writes them.
+		internal static T Field<T>(Form form, string name)
+		{
+			return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+		}
+	}
+}
