@@ -14,5 +14,16 @@ namespace Tests
 		{
 			return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 		}
+
+		[Test]
+		public void TorreTra_LoadsItsThreePictures()
+		{
+			using (Form form = new TorreTra.frmMain())
+			{
+				Assert.IsNotNull(Field<PictureBox>(form, "Picture1").Image);
+				Assert.IsNotNull(Field<Button>(form, "Command3").Image);
+				Assert.IsNotNull(Field<PictureBox>(form, "Image1").Image);
+			}
+		}
 	}
 }
