@@ -25,5 +25,15 @@ namespace Tests
 				Assert.IsNotNull(Field<PictureBox>(form, "Image1").Image);
 			}
 		}
+
+		[Test]
+		public void BrideLorTest2_ToolbarImageListHoldsTwoImages()
+		{
+			using (Form form = new BrideLor_Test2.frmMain())
+			{
+				ToolBar toolbar = Field<ToolBar>(form, "Toolbar1");
+				Assert.AreEqual(2, toolbar.ImageList.Images.Count);
+			}
+		}
 	}
 }
