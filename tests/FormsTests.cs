@@ -35,5 +35,18 @@ namespace Tests
 				Assert.AreEqual(2, toolbar.ImageList.Images.Count);
 			}
 		}
+
+		[Test]
+		public void VelteNia_LoadsImagesAndFileExitCloses()
+		{
+			Form form = new VelteNia.frmMain();
+			Assert.GreaterOrEqual(Field<ToolBar>(form, "Toolbar1").ImageList.Images.Count, 2);
+			Assert.IsNotNull(Field<Button>(form, "Command1_0").Image);
+			Assert.IsNotNull(Field<Button>(form, "Command1_1").Image);
+
+			form.Show();
+			Field<MenuItem>(form, "mnuExit").PerformClick();
+			Assert.IsTrue(form.IsDisposed);
+		}
 	}
 }

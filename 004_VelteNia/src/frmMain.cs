@@ -139,9 +139,7 @@ namespace VelteNia
             this.ImageList1.ImageSize = new System.Drawing.Size(16, 16);
             this.ImageList1.ColorDepth = System.Windows.Forms.ColorDepth.Depth8Bit;
             this.ImageList1.TransparentColor = System.Drawing.Color.FromArgb(((byte)(192)), ((byte)(192)), ((byte)(192)));
-            ((System.ComponentModel.ISupportInitialize)(this.ImageList1)).BeginInit();
             this.ImageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ImageList1.ImageStream")));
-            ((System.ComponentModel.ISupportInitialize)(this.ImageList1)).EndInit();
             // 
             // Toolbar1
             // 
@@ -428,6 +426,7 @@ namespace VelteNia
             this.mnuFile.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {this.mnuExit});
             this.mnuFile.Text = "File";
             this.mnuExit.Text = "Exit";
+            this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
             this.mnuOptions.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {this.mnuColors, this.mnuTools});
             this.mnuOptions.Text = "Options";
             this.mnuColors.Text = "Colors";
@@ -467,6 +466,11 @@ namespace VelteNia
             this.SSTab13.ResumeLayout(false);
             this.SSTab1.ResumeLayout(false);
             this.ResumeLayout(false);
+		}
+
+		private void mnuExit_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
 		}
 
 		/// <summary>
