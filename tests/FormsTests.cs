@@ -1,5 +1,3 @@
-using System;
-using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
