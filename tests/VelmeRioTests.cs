@@ -97,6 +97,7 @@ namespace Tests
 			Assert.AreEqual("kept", entries["Label1.Text"]);
 			Assert.IsInstanceOf<Bitmap>(entries["Picture1.Image"]);
 			Assert.IsTrue(entries.ContainsKey("ImageList1.ImageStream"));
+			Assert.IsNull(entries["ImageList1.ImageStream"]);
 		}
 
 		[Test]
