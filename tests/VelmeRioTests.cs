@@ -82,15 +82,17 @@ namespace Tests
 		}
 
 		[Test]
-		public void ImageListToResx_StopsAtAMissingPictureAndStillRewritesResx()
+		public void ImageListToResx_WritesTheListAndLeavesResxAsItWasWhenAPictureIsMissing()
 		{
-			// A readable picture after the missing one would reach Mono's ImageListStreamer
-			// serialization, which fails; reading stops before it.
-			string picture = Path.Combine(dir, "blank.png");
-			new Bitmap(16, 16).Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+			byte[] before = File.ReadAllBytes(resx);
 			string list = Path.Combine(dir, "list.txt");
-			File.WriteAllText(list, "missing.png\n" + picture + "\n");
+			File.WriteAllText(list, "missing.png\n");
+			Run("ImageListToResx ImageList1.ImageStream \"" + list + "\" \"" + resx + "\"");
+			CollectionAssert.AreEqual(before, File.ReadAllBytes(resx));
 
+			// A readable picture would reach Mono's ImageListStreamer serialization, which fails,
+			// so the list holds blank lines only and the stream is written as a null entry.
+			File.WriteAllText(list, "\n  \n");
 			Run("ImageListToResx ImageList1.ImageStream \"" + list + "\" \"" + resx + "\"");
 
 			Hashtable entries = ReadResx();

@@ -240,7 +240,7 @@ namespace VelmeRio
         /// <summary>
         /// Copies fileResxInp into fileResxOut, then stores the images named one per line in
         /// fileImageList as one ImageListStreamer under idImageList. Returns 1 if the list file is
-        /// missing.
+        /// missing or a picture in it cannot be read.
         /// </summary>
         static int ImageListToResx(string idImageList,
                                    string fileImageList,
@@ -275,8 +275,8 @@ namespace VelmeRio
             // A new ImageList uses the default 16x16 image size, so each image is stored at that
             // size in the strip.
             ImageList il = new ImageList();
-            // A failing line (bad path or unreadable image) ends the reading there. The images
-            // added before it are still written, so the strip may come out partial.
+            // A failing line (bad path or unreadable image) ends the command there: the partial
+            // output is deleted, so the resx stays as it was.
             try
             {
                 using (StreamReader sr = new StreamReader(fileImageList))
@@ -299,6 +299,9 @@ namespace VelmeRio
                 if( flDebug )
                     MessageBox.Show("" + e.Message,
                                     "ImageListToResx catch Exception:");
+                rw.Close();
+                File.Delete(fileResxOut);
+                return 1;
             }
             rw.AddResource(idImageList, il.ImageStream);
             il = null;
