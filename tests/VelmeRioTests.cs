@@ -24,6 +24,7 @@ namespace Tests
 			ResXResourceWriter rw = new ResXResourceWriter(resx);
 			rw.AddResource("Label1.Text", "kept");
 			rw.AddResource("Picture1.Image", new Bitmap(2, 2));
+			rw.AddResource("Image1.Image", (object)null);
 			rw.Close();
 		}
 
@@ -65,8 +66,13 @@ namespace Tests
 			Hashtable entries = ReadResx();
 			Assert.AreEqual("kept", entries["Label1.Text"]);
 			Assert.AreEqual(new Size(5, 7), ((Bitmap)entries["Picture1.Image"]).Size);
+
+			// A null entry under the id is replaced as well.
+			Run("PictToResx Image1.Image \"" + picture + "\" \"" + resx + "\"");
+			entries = ReadResx();
+			Assert.AreEqual(new Size(5, 7), ((Bitmap)entries["Image1.Image"]).Size);
 			// The reader keeps only one of two entries under a name, so the file is counted.
-			Assert.AreEqual(2, File.ReadAllText(resx).Split(new string[] { "<data name=" }, StringSplitOptions.None).Length - 1);
+			Assert.AreEqual(3, File.ReadAllText(resx).Split(new string[] { "<data name=" }, StringSplitOptions.None).Length - 1);
 		}
 
 		[Test]

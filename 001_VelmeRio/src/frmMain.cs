@@ -210,10 +210,10 @@ namespace VelmeRio
                 ResXResourceReader rr = new ResXResourceReader(fileResxInp);
                 foreach (DictionaryEntry d in rr)
                 {
-                    // An entry is dropped only when both the key matches and the stored value
-                    // reports itself as a Bitmap. An entry under the same key with another type is
-                    // copied through, and the new picture is then added under that key as well.
-                    if (d.Key.ToString() == idPicture && d.Value.ToString() == "System.Drawing.Bitmap")
+                    // An entry is dropped only when both the key matches and the stored value is
+                    // null or reports itself as a Bitmap. An entry under the same key with another
+                    // type is copied through, and the new picture is then added under that key as well.
+                    if (d.Key.ToString() == idPicture && (d.Value == null || d.Value.ToString() == "System.Drawing.Bitmap"))
                         continue;
                     rw.AddResource(d.Key.ToString(), d.Value);
                 }
@@ -260,9 +260,9 @@ namespace VelmeRio
                 ResXResourceReader rr = new ResXResourceReader(fileResxInp);
                 foreach (DictionaryEntry d in rr)
                 {
-                    // A null value is skipped first, because the ToString call on the next line
-                    // would fail on it.
-                    if (d.Value == null)
+                    // A null value under the same key (an empty image list) is skipped first,
+                    // because the ToString call on the next line would fail on it.
+                    if (d.Value == null && d.Key.ToString() == idImageList)
                         continue;
                     // As in PictToResx, only an ImageListStreamer under the same key is replaced.
                     // Other values under that key are kept.
