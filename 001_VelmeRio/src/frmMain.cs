@@ -76,7 +76,6 @@ namespace VelmeRio
 			this.ResumeLayout(false);
 		}
 
-        [STAThread]
         static private void DeleteQuota( ref string str )
         {
             // Removes every double quote, not just the outer pair. For example, "C:\a b.png" with
@@ -86,6 +85,7 @@ namespace VelmeRio
                 str = str.Remove(idQuot, 1);
         }
 
+        [STAThread]
         static void Main( string [] args )
         {
             // Only the existence of VelmeRio.cfg in the current directory matters. Its content is
