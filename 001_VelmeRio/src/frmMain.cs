@@ -76,7 +76,7 @@ namespace VelmeRio
 			this.ResumeLayout(false);
 		}
 
-        static private void DeleteQuota( ref string str )
+        static private void DeleteQuotes( ref string str )
         {
             // Removes every double quote, not just the outer pair. For example, "C:\a b.png" with
             // quotes becomes C:\a b.png.
@@ -114,8 +114,8 @@ namespace VelmeRio
                 idPicture = args[1];
                 filePicture = args[2];
                 fileResxInp = args[3];
-                DeleteQuota(ref filePicture);
-                DeleteQuota(ref fileResxInp);
+                DeleteQuotes(ref filePicture);
+                DeleteQuotes(ref fileResxInp);
                 // The result goes to a sibling "~" file, because the reader still has the input
                 // open while the writer builds the new file.
                 fileResxOut = fileResxInp + "~";
@@ -144,8 +144,8 @@ namespace VelmeRio
                 idImageList = args[1];
                 fileImageList = args[2];
                 fileResxInp = args[3];
-                DeleteQuota(ref fileImageList);
-                DeleteQuota(ref fileResxInp);
+                DeleteQuotes(ref fileImageList);
+                DeleteQuotes(ref fileResxInp);
                 fileResxOut = fileResxInp + "~";
                 if (flDebug)
                 {
