@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 
 namespace BrideLor_Test2
 {
@@ -82,8 +80,7 @@ namespace BrideLor_Test2
 			Label1 = new System.Windows.Forms.Label();
 			SuspendLayout();
 			//Toolbar1
-			System.Windows.Forms.ToolBar.ToolBarButtonCollection ToolbarButtonColl = Toolbar1.Buttons;
-			ToolbarButtonColl.AddRange(new System.Windows.Forms.ToolBarButton[] { Toolbar1_Btn0, Toolbar1_Btn1, Toolbar1_Btn2 });
+			Toolbar1.Buttons.AddRange(new System.Windows.Forms.ToolBarButton[] { Toolbar1_Btn0, Toolbar1_Btn1, Toolbar1_Btn2 });
 			Toolbar1.Name = "Toolbar1";
 			Toolbar1.TabIndex = 4;
 			Toolbar1.BorderStyle = BorderStyle.None;
@@ -115,8 +112,7 @@ namespace BrideLor_Test2
 			Slider1.TickFrequency = 4;
 			this.Slider1.Size = new System.Drawing.Size(365, 33);
 			//StatusBar1
-			System.Windows.Forms.StatusBar.StatusBarPanelCollection StatusBarPanelColl = StatusBar1.Panels;
-			StatusBarPanelColl.AddRange(new System.Windows.Forms.StatusBarPanel[] { StatusBar1_Panel1, StatusBar1_Panel2, StatusBar1_Panel3 });
+			StatusBar1.Panels.AddRange(new System.Windows.Forms.StatusBarPanel[] { StatusBar1_Panel1, StatusBar1_Panel2, StatusBar1_Panel3 });
 			this.StatusBar1.Name = "StatusBar1";
 			this.StatusBar1.TabIndex = 0;
 			this.StatusBar1.Location = new System.Drawing.Point(0, 233);
@@ -156,8 +152,7 @@ namespace BrideLor_Test2
 			ProgressBar1.Minimum = 0;
 			ProgressBar1.Maximum = 100;
 			//ListView1
-			System.Windows.Forms.ListView.ColumnHeaderCollection ListViewColumnHeaderColl = ListView1.Columns;
-			ListViewColumnHeaderColl.AddRange(new System.Windows.Forms.ColumnHeader[] { ListView1ColumnHeader0, ListView1ColumnHeader1, ListView1ColumnHeader2 });
+			ListView1.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { ListView1ColumnHeader0, ListView1ColumnHeader1, ListView1ColumnHeader2 });
 			this.ListView1.Name = "ListView1";
 			this.ListView1.TabIndex = 6;
 			this.ListView1.Location = new System.Drawing.Point(170, 65);
