@@ -260,13 +260,9 @@ namespace VelmeRio
                 ResXResourceReader rr = new ResXResourceReader(fileResxInp);
                 foreach (DictionaryEntry d in rr)
                 {
-                    // A null value under the same key (an empty image list) is skipped first,
-                    // because the ToString call on the next line would fail on it.
-                    if (d.Value == null && d.Key.ToString() == idImageList)
-                        continue;
-                    // As in PictToResx, only an ImageListStreamer under the same key is replaced.
-                    // Other values under that key are kept.
-                    if (d.Key.ToString() == idImageList && d.Value.ToString() == "System.Windows.Forms.ImageListStreamer")
+                    // As in PictToResx, only a null (an empty image list) or an ImageListStreamer
+                    // under the same key is replaced. Other values under that key are kept.
+                    if (d.Key.ToString() == idImageList && (d.Value == null || d.Value.ToString() == "System.Windows.Forms.ImageListStreamer"))
                         continue;
                     rw.AddResource(d.Key.ToString(), d.Value);
                 }
